@@ -12,7 +12,7 @@ namespace DorlaNo
     /// would call a different native function while still compiling cleanly.
     /// </summary>
     [ComImport, Guid("2E71776F-F88D-4B39-9A4F-AD5E31B4F81C"), InterfaceType((short) 1), TypeLibType((short) 0x10d0)]
-    public interface _DElveVioSentinel
+    public interface DElveVioSentinel
     {
         /// <summary>
         /// Each DispId must match the type library entry for the member. Dispatch callers bind by

@@ -57,4 +57,19 @@ namespace DorlaNo {
 
     [ComVisible(false)]
     public delegate void _DElveVioSentinelEvents_VoiceSegmentEventEventHandler();
+
+    [ComEventInterface(typeof(_DElveVioSentinelEvents), typeof(_DElveVioSentinelEvents_EventProvider))]
+    [ComVisible(false)]
+    public interface _DElveVioSentinelEvents_Event {
+        
+        event _DElveVioSentinelEvents_StandardSensorEventEventHandler StandardSensorEvent;
+        
+        event _DElveVioSentinelEvents_MotorSensorEventEventHandler MotorSensorEvent;
+        
+        event _DElveVioSentinelEvents_CustomSensorEventEventHandler CustomSensorEvent;
+        
+        event _DElveVioSentinelEvents_ImageEventEventHandler ImageEvent;
+        
+        event _DElveVioSentinelEvents_VoiceSegmentEventEventHandler VoiceSegmentEvent;
+    }
 }

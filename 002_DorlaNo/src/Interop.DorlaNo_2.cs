@@ -391,5 +391,10 @@ namespace DorlaNo
         public virtual extern void DCMotorFricComp(short cmd1, short cmd2, short cmd3, short cmd4, short cmd5, short cmd6);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(0x9c)]
         public virtual extern void SetDCFricComp(short cmd1, short cmd2, short cmd3, short cmd4, short cmd5, short cmd6);
+        public virtual extern event _DElveVioSentinelEvents_StandardSensorEventEventHandler StandardSensorEvent;
+        public virtual extern event _DElveVioSentinelEvents_MotorSensorEventEventHandler MotorSensorEvent;
+        public virtual extern event _DElveVioSentinelEvents_CustomSensorEventEventHandler CustomSensorEvent;
+        public virtual extern event _DElveVioSentinelEvents_ImageEventEventHandler ImageEvent;
+        public virtual extern event _DElveVioSentinelEvents_VoiceSegmentEventEventHandler VoiceSegmentEvent;
     }
 }
