@@ -25,7 +25,7 @@ namespace AxDorlaNo.Tests {
             stub.FindConnectionPoint(ref eventsIID, out connectionPoint);
             int cookie;
             connectionPoint.Advise(new AxDElveVioSentinelEventMulticaster(control), out cookie);
-            foreach (string name in new string[] { "StandardSensorEvent", "MotorSensorEvent", "CustomSensorEvent", "ImageEvent", "VoiceSegmentEvent" }) {
+            foreach (string name in DorlaNo.Tests.InteropEventTests.EventNames) {
                 calls.Clear();
                 stub.RaiseEvent(name);
                 Assert.Equal(new string[] { name }, calls);

@@ -9,7 +9,7 @@ namespace DorlaNo.Tests {
     
     public class InteropEventTests {
         
-        private static readonly string[] EventNames = new string[] {
+        internal static readonly string[] EventNames = new string[] {
                 "StandardSensorEvent", "MotorSensorEvent", "CustomSensorEvent", "ImageEvent", "VoiceSegmentEvent"};
         
         // Creates the event provider as the runtime does when a handler is added on DElveVioSentinelClass.

@@ -4,8 +4,6 @@ namespace AxDorlaNo {
     [global::System.Windows.Forms.AxHost.ClsidAttribute("{ba13a8f8-8612-4a93-a09c-3dfac0d3aacf}")]
     public class AxDElveVioSentinel : global::System.Windows.Forms.AxHost {
         
-        private AxDElveVioSentinelEventMulticaster eventMulticaster;
-        
         private global::System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
         public AxDElveVioSentinel() : 
@@ -24,8 +22,8 @@ namespace AxDorlaNo {
         
         protected override void CreateSink() {
             try {
-                this.eventMulticaster = new AxDElveVioSentinelEventMulticaster(this);
-                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), this.eventMulticaster, typeof(global::DorlaNo._DElveVioSentinelEvents));
+                AxDElveVioSentinelEventMulticaster eventMulticaster = new AxDElveVioSentinelEventMulticaster(this);
+                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.GetOcx(), eventMulticaster, typeof(global::DorlaNo._DElveVioSentinelEvents));
             }
             catch (global::System.Exception ) {
             }
