@@ -78,5 +78,13 @@ namespace DorlaNo.Tests {
                 Assert.Equal(map.InterfaceMethods[i].GetCustomAttribute<DispIdAttribute>().Value, map.TargetMethods[i].GetCustomAttribute<DispIdAttribute>().Value);
             }
         }
+        
+        // The control is dispatch-only: a call such as GetSensorSonar1 must not land in the slots of IDispatch itself.
+        [Fact]
+        public void CoclassInterfaceCallsGoThroughDispatch() {
+            foreach (MethodInfo method in typeof(DElveVioSentinel).GetMethods()) {
+                Assert.Equal(Marshal.GetComSlotForMethodInfo(typeof(_DElveVioSentinel).GetMethod(method.Name)), Marshal.GetComSlotForMethodInfo(method));
+            }
+        }
     }
 }

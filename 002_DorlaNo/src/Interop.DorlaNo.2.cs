@@ -5,13 +5,13 @@ namespace DorlaNo
 
     /// <summary>
     /// COM interface that the class below also implements. The attribute arguments are raw enum
-    /// values. InterfaceType 1 is ComInterfaceType.InterfaceIsIUnknown, so calls go through vtable
-    /// slots in declaration order, not through IDispatch. TypeLibType 0x10d0 combines the hidden,
-    /// dual, nonextensible and dispatchable flags (0x10 + 0x40 + 0x80 + 0x1000). Because slots
-    /// follow declaration order, do not insert, remove or reorder members here. A moved member
-    /// would call a different native function while still compiling cleanly.
+    /// values. InterfaceType 2 is ComInterfaceType.InterfaceIsIDispatch, so calls go through
+    /// IDispatch by DispId, as the control's dispatch-only object needs. TypeLibType 0x10d0 combines
+    /// the hidden, dual, nonextensible and dispatchable flags (0x10 + 0x40 + 0x80 + 0x1000). Keep
+    /// the members in the order of _DElveVioSentinel: a runtime that binds by slot instead of by
+    /// DispId would call a different member while still compiling cleanly.
     /// </summary>
-    [ComImport, Guid("2E71776F-F88D-4B39-9A4F-AD5E31B4F81C"), InterfaceType((short) 1), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("2E71776F-F88D-4B39-9A4F-AD5E31B4F81C"), InterfaceType((short) 2), TypeLibType((short) 0x10d0)]
     public interface DElveVioSentinel
     {
         /// <summary>
