@@ -103,7 +103,7 @@ namespace DorlaNo
         void TakePhoto();
         /// <summary>
         /// -550 is the standard DISPID_REFRESH, which is why it breaks the ascending numbering. Its
-        /// slot in the vtable is still fixed by its position between TakePhoto and SavePhotoAsBMP.
+        /// position between TakePhoto and SavePhotoAsBMP still matches _DElveVioSentinel.
         /// </summary>
         [DispId(-550)]
         void Refresh();
