@@ -4,14 +4,12 @@ namespace DorlaNo
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// COM interface that the class below also implements. The attribute arguments are raw enum
-    /// values. InterfaceType 2 is ComInterfaceType.InterfaceIsIDispatch, so calls go through
-    /// IDispatch by DispId, as the control's dispatch-only object needs. TypeLibType 0x10d0 combines
-    /// the hidden, dual, nonextensible and dispatchable flags (0x10 + 0x40 + 0x80 + 0x1000). Keep
-    /// the members in the order of _DElveVioSentinel: a runtime that binds by slot instead of by
-    /// DispId would call a different member while still compiling cleanly.
+    /// COM interface that the class below also implements. Calls go through IDispatch by DispId,
+    /// as the control's dispatch-only object needs. Keep the members in the order of
+    /// _DElveVioSentinel: a runtime that binds by slot instead of by DispId would call a different
+    /// member while still compiling cleanly.
     /// </summary>
-    [ComImport, Guid("2E71776F-F88D-4B39-9A4F-AD5E31B4F81C"), InterfaceType((short) 2), TypeLibType((short) 0x10d0)]
+    [ComImport, Guid("2E71776F-F88D-4B39-9A4F-AD5E31B4F81C"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface DElveVioSentinel
     {
         /// <summary>

@@ -5,14 +5,13 @@ namespace DorlaNo
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// The coclass wrapper. The attribute arguments are raw enum values. TypeLibType 34 is
-    /// FCanCreate (0x2) plus FControl (0x20), so `new` creates the COM object through its CLSID.
-    /// ClassInterface 0 is ClassInterfaceType.None, so no class interface is generated and members
-    /// are reached only through the interfaces listed. The ComSourceInterfaces string is a list of
+    /// The coclass wrapper. With FCanCreate, `new` creates the COM object through its CLSID. With
+    /// ClassInterfaceType.None, no class interface is generated and members are reached only
+    /// through the interfaces listed. The ComSourceInterfaces string is a list of
     /// names separated by nulls and ended by a double null. Drop that ending and the events
     /// interface will not be found for event sinking.
     /// </summary>
-    [TypeLibType((short) 34), Guid("BA13A8F8-8612-4A93-A09C-3DFAC0D3AACF"), ClassInterface((short) 0), ComSourceInterfaces("DorlaNo._DElveVioSentinelEvents\0\0"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("BA13A8F8-8612-4A93-A09C-3DFAC0D3AACF"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("DorlaNo._DElveVioSentinelEvents\0\0"), ComImport]
     public class DElveVioSentinelClass : _DElveVioSentinel, DElveVioSentinel, _DElveVioSentinelEvents_Event
     {
         /// <summary>

@@ -10,9 +10,9 @@ namespace DorlaNo {
     /// MethodCodeType.Runtime means no method body exists in this assembly, because the runtime
     /// supplies every call.
     /// </summary>
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("69FAE224-3198-40FF-9F8E-2FC76A0802E3")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [ComImport()]
     public interface _DElveVioSentinel {
         
